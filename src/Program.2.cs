@@ -36,10 +36,14 @@ namespace MisClientes.App
                     // Carga la configuracion
                     CConfig.Cargar();
 
+#if NETCOREAPP
                     Application.SetHighDpiMode(HighDpiMode.PerMonitorV2);
+#endif
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
+#if NETCOREAPP
                     ApplicationConfiguration.Initialize();
+#endif
                     Application.Run(new MainForm());
 
                     // Released only by the thread that owns it, after the main form closes.

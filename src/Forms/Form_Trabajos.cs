@@ -47,7 +47,7 @@ namespace MisClientes.App.Forms
 			Rellenar_Listado_Trabajos ();
 		}
 
-		private void Rellenar_Listado_Trabajos ()
+		internal void Rellenar_Listado_Trabajos ()
 		{
 			// Starts as true so that a parse failure, an exception while loading, and a "to" date
 			// before the "from" date all show the same message.

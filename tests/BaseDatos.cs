@@ -1,0 +1,27 @@
+namespace MisClientes.App.Tests;
+
+/// <summary>
+/// The repositories share static state (DbContext.STR_CONEXION, GruposRepository.Grupos), so every
+/// test that touches them runs in this one collection, each on a database of its own.
+/// </summary>
+[CollectionDefinition("BaseDatos", DisableParallelization = true)]
+public sealed class ColeccionBaseDatos
+{
+}
+
+internal static class BaseDatos
+{
+    /// <summary>
+    /// A new, empty database made by DbContext.Iniciar in a temporary folder of its own.
+    /// </summary>
+    public static string Nueva()
+    {
+        var carpeta = Path.Combine(Path.GetTempPath(), "mis_clientes_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(carpeta);
+        CConfig.DB_Local = false;
+        CConfig.DB_Path = carpeta;
+        Assert.True(DbContext.Iniciar());
+        GruposRepository.Cargar();
+        return carpeta;
+    }
+}

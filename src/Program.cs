@@ -228,7 +228,7 @@ namespace MisClientes.App
             {
                 //actualiza los grupos
                 VERSIONES[0] = VERSIONES_TMP[0];
-                MainForm.Recargar_Grupos();
+                GruposRepository.Cargar();
             }
             if (VERSIONES[1] != VERSIONES_TMP[1])
             {

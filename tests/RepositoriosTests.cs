@@ -136,4 +136,30 @@ public class RepositoriosTests
         using var cmd = new SqliteCommand("SELECT `grp` || ',' || `cli` || ',' || `tra` FROM `versiones` WHERE `idx`=1", conn);
         Assert.Equal("0,2,1", cmd.ExecuteScalar());
     }
+
+    [Fact]
+    public void El_monitor_vuelve_a_leer_los_grupos_que_cambio_otro_usuario()
+    {
+        BaseDatos.Nueva();
+        CAlmacenamiento.Cargar();
+
+        try
+        {
+            // Another program changes the shared file and raises the counter, as the program does.
+            using (var conn = new SqliteConnection(DbContext.STR_CONEXION))
+            {
+                conn.Open();
+                using var cmd = new SqliteCommand("INSERT INTO `grupos` (`nom`) VALUES ('Otro usuario'); UPDATE `versiones` SET `grp`=`grp`+1 WHERE `idx`=1", conn);
+                cmd.ExecuteNonQuery();
+            }
+
+            for (var i = 0; i < 100 && GruposRepository.Grupos.Length == 0; i++) Thread.Sleep(100);
+
+            Assert.Equal(new[] { "Otro usuario" }, GruposRepository.Grupos.Select(grupo => grupo.Nombre));
+        }
+        finally
+        {
+            CVersion.Detener_Monitoreo();
+        }
+    }
 }

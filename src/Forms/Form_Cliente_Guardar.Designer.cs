@@ -64,7 +64,7 @@ partial class Form_Cliente_Guardar
         // 
         Chk_Habilitado.AutoSize = true;
         Chk_Habilitado.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        Chk_Habilitado.Location = new Point(130, 15);
+        Chk_Habilitado.Location = new Point(145, 15);
         Chk_Habilitado.Name = "Chk_Habilitado";
         Chk_Habilitado.TabIndex = 0;
         Chk_Habilitado.Text = "Habilitado";
@@ -82,7 +82,7 @@ partial class Form_Cliente_Guardar
         // 
         Txt_Fecha_Alta.CustomFormat = "dd/MM/yyyy";
         Txt_Fecha_Alta.Format = DateTimePickerFormat.Custom;
-        Txt_Fecha_Alta.Location = new Point(130, 45);
+        Txt_Fecha_Alta.Location = new Point(145, 45);
         Txt_Fecha_Alta.Name = "Txt_Fecha_Alta";
         Txt_Fecha_Alta.Size = new Size(140, 22);
         Txt_Fecha_Alta.TabIndex = 1;
@@ -101,7 +101,7 @@ partial class Form_Cliente_Guardar
         Txt_Apellido.BorderStyle = BorderStyle.FixedSingle;
         Txt_Apellido.ForeColor = Color.Black;
         Txt_Apellido.MaxLength = 128;
-        Txt_Apellido.Location = new Point(130, 75);
+        Txt_Apellido.Location = new Point(145, 75);
         Txt_Apellido.Name = "Txt_Apellido";
         Txt_Apellido.Size = new Size(240, 22);
         Txt_Apellido.TabIndex = 2;
@@ -120,7 +120,7 @@ partial class Form_Cliente_Guardar
         Txt_Nombre.BorderStyle = BorderStyle.FixedSingle;
         Txt_Nombre.ForeColor = Color.Black;
         Txt_Nombre.MaxLength = 128;
-        Txt_Nombre.Location = new Point(130, 105);
+        Txt_Nombre.Location = new Point(145, 105);
         Txt_Nombre.Name = "Txt_Nombre";
         Txt_Nombre.Size = new Size(240, 22);
         Txt_Nombre.TabIndex = 3;
@@ -136,7 +136,7 @@ partial class Form_Cliente_Guardar
         // Cmb_Sexo
         // 
         Cmb_Sexo.DropDownStyle = ComboBoxStyle.DropDownList;
-        Cmb_Sexo.Location = new Point(130, 135);
+        Cmb_Sexo.Location = new Point(145, 135);
         Cmb_Sexo.Name = "Cmb_Sexo";
         Cmb_Sexo.Size = new Size(240, 24);
         Cmb_Sexo.TabIndex = 4;
@@ -154,7 +154,7 @@ partial class Form_Cliente_Guardar
         Txt_Fecha_Nac.CustomFormat = "dd/MM/yyyy";
         Txt_Fecha_Nac.Format = DateTimePickerFormat.Custom;
         Txt_Fecha_Nac.ShowCheckBox = true;
-        Txt_Fecha_Nac.Location = new Point(130, 165);
+        Txt_Fecha_Nac.Location = new Point(145, 165);
         Txt_Fecha_Nac.Name = "Txt_Fecha_Nac";
         Txt_Fecha_Nac.Size = new Size(140, 22);
         Txt_Fecha_Nac.TabIndex = 5;
@@ -173,7 +173,7 @@ partial class Form_Cliente_Guardar
         Txt_Documento.BorderStyle = BorderStyle.FixedSingle;
         Txt_Documento.ForeColor = Color.Black;
         Txt_Documento.MaxLength = 128;
-        Txt_Documento.Location = new Point(130, 195);
+        Txt_Documento.Location = new Point(145, 195);
         Txt_Documento.Name = "Txt_Documento";
         Txt_Documento.Size = new Size(240, 22);
         Txt_Documento.TabIndex = 6;
@@ -192,7 +192,7 @@ partial class Form_Cliente_Guardar
         Txt_CUIT_CUIL.BorderStyle = BorderStyle.FixedSingle;
         Txt_CUIT_CUIL.ForeColor = Color.Black;
         Txt_CUIT_CUIL.MaxLength = 128;
-        Txt_CUIT_CUIL.Location = new Point(130, 225);
+        Txt_CUIT_CUIL.Location = new Point(145, 225);
         Txt_CUIT_CUIL.Name = "Txt_CUIT_CUIL";
         Txt_CUIT_CUIL.Size = new Size(240, 22);
         Txt_CUIT_CUIL.TabIndex = 7;
@@ -211,7 +211,7 @@ partial class Form_Cliente_Guardar
         Txt_Direccion.BorderStyle = BorderStyle.FixedSingle;
         Txt_Direccion.ForeColor = Color.Black;
         Txt_Direccion.MaxLength = 128;
-        Txt_Direccion.Location = new Point(130, 255);
+        Txt_Direccion.Location = new Point(145, 255);
         Txt_Direccion.Name = "Txt_Direccion";
         Txt_Direccion.Size = new Size(240, 22);
         Txt_Direccion.TabIndex = 8;
@@ -230,7 +230,7 @@ partial class Form_Cliente_Guardar
         Txt_Localidad.BorderStyle = BorderStyle.FixedSingle;
         Txt_Localidad.ForeColor = Color.Black;
         Txt_Localidad.MaxLength = 128;
-        Txt_Localidad.Location = new Point(130, 285);
+        Txt_Localidad.Location = new Point(145, 285);
         Txt_Localidad.Name = "Txt_Localidad";
         Txt_Localidad.Size = new Size(240, 22);
         Txt_Localidad.TabIndex = 9;
@@ -249,7 +249,7 @@ partial class Form_Cliente_Guardar
         Txt_CodPostal.BorderStyle = BorderStyle.FixedSingle;
         Txt_CodPostal.ForeColor = Color.Black;
         Txt_CodPostal.MaxLength = 128;
-        Txt_CodPostal.Location = new Point(130, 315);
+        Txt_CodPostal.Location = new Point(145, 315);
         Txt_CodPostal.Name = "Txt_CodPostal";
         Txt_CodPostal.Size = new Size(240, 22);
         Txt_CodPostal.TabIndex = 10;
@@ -268,7 +268,7 @@ partial class Form_Cliente_Guardar
         Txt_Provincia.BorderStyle = BorderStyle.FixedSingle;
         Txt_Provincia.ForeColor = Color.Black;
         Txt_Provincia.MaxLength = 128;
-        Txt_Provincia.Location = new Point(130, 345);
+        Txt_Provincia.Location = new Point(145, 345);
         Txt_Provincia.Name = "Txt_Provincia";
         Txt_Provincia.Size = new Size(240, 22);
         Txt_Provincia.TabIndex = 11;
@@ -287,7 +287,7 @@ partial class Form_Cliente_Guardar
         Txt_Pais.BorderStyle = BorderStyle.FixedSingle;
         Txt_Pais.ForeColor = Color.Black;
         Txt_Pais.MaxLength = 128;
-        Txt_Pais.Location = new Point(130, 375);
+        Txt_Pais.Location = new Point(145, 375);
         Txt_Pais.Name = "Txt_Pais";
         Txt_Pais.Size = new Size(240, 22);
         Txt_Pais.TabIndex = 12;
@@ -296,7 +296,7 @@ partial class Form_Cliente_Guardar
         // 
         label13.AutoSize = true;
         label13.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label13.Location = new Point(390, 48);
+        label13.Location = new Point(400, 48);
         label13.Name = "label13";
         label13.Text = "TELÉFONO 1:";
         // 
@@ -306,7 +306,7 @@ partial class Form_Cliente_Guardar
         Txt_Tel1.BorderStyle = BorderStyle.FixedSingle;
         Txt_Tel1.ForeColor = Color.Black;
         Txt_Tel1.MaxLength = 128;
-        Txt_Tel1.Location = new Point(490, 45);
+        Txt_Tel1.Location = new Point(505, 45);
         Txt_Tel1.Name = "Txt_Tel1";
         Txt_Tel1.Size = new Size(250, 22);
         Txt_Tel1.TabIndex = 13;
@@ -315,7 +315,7 @@ partial class Form_Cliente_Guardar
         // 
         label14.AutoSize = true;
         label14.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label14.Location = new Point(390, 78);
+        label14.Location = new Point(400, 78);
         label14.Name = "label14";
         label14.Text = "TELÉFONO 2:";
         // 
@@ -325,7 +325,7 @@ partial class Form_Cliente_Guardar
         Txt_Tel2.BorderStyle = BorderStyle.FixedSingle;
         Txt_Tel2.ForeColor = Color.Black;
         Txt_Tel2.MaxLength = 128;
-        Txt_Tel2.Location = new Point(490, 75);
+        Txt_Tel2.Location = new Point(505, 75);
         Txt_Tel2.Name = "Txt_Tel2";
         Txt_Tel2.Size = new Size(250, 22);
         Txt_Tel2.TabIndex = 14;
@@ -334,7 +334,7 @@ partial class Form_Cliente_Guardar
         // 
         label15.AutoSize = true;
         label15.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label15.Location = new Point(390, 108);
+        label15.Location = new Point(400, 108);
         label15.Name = "label15";
         label15.Text = "TELÉFONO 3:";
         // 
@@ -344,7 +344,7 @@ partial class Form_Cliente_Guardar
         Txt_Tel3.BorderStyle = BorderStyle.FixedSingle;
         Txt_Tel3.ForeColor = Color.Black;
         Txt_Tel3.MaxLength = 128;
-        Txt_Tel3.Location = new Point(490, 105);
+        Txt_Tel3.Location = new Point(505, 105);
         Txt_Tel3.Name = "Txt_Tel3";
         Txt_Tel3.Size = new Size(250, 22);
         Txt_Tel3.TabIndex = 15;
@@ -353,7 +353,7 @@ partial class Form_Cliente_Guardar
         // 
         label16.AutoSize = true;
         label16.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label16.Location = new Point(390, 138);
+        label16.Location = new Point(400, 138);
         label16.Name = "label16";
         label16.Text = "EMAIL:";
         // 
@@ -363,7 +363,7 @@ partial class Form_Cliente_Guardar
         Txt_Email.BorderStyle = BorderStyle.FixedSingle;
         Txt_Email.ForeColor = Color.Black;
         Txt_Email.MaxLength = 128;
-        Txt_Email.Location = new Point(490, 135);
+        Txt_Email.Location = new Point(505, 135);
         Txt_Email.Name = "Txt_Email";
         Txt_Email.Size = new Size(250, 22);
         Txt_Email.TabIndex = 16;
@@ -372,7 +372,7 @@ partial class Form_Cliente_Guardar
         // 
         label17.AutoSize = true;
         label17.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label17.Location = new Point(390, 168);
+        label17.Location = new Point(400, 168);
         label17.Name = "label17";
         label17.Text = "WEB:";
         // 
@@ -382,7 +382,7 @@ partial class Form_Cliente_Guardar
         Txt_Web.BorderStyle = BorderStyle.FixedSingle;
         Txt_Web.ForeColor = Color.Black;
         Txt_Web.MaxLength = 128;
-        Txt_Web.Location = new Point(490, 165);
+        Txt_Web.Location = new Point(505, 165);
         Txt_Web.Name = "Txt_Web";
         Txt_Web.Size = new Size(250, 22);
         Txt_Web.TabIndex = 17;
@@ -391,7 +391,7 @@ partial class Form_Cliente_Guardar
         // 
         label18.AutoSize = true;
         label18.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label18.Location = new Point(390, 198);
+        label18.Location = new Point(400, 198);
         label18.Name = "label18";
         label18.Text = "GRUPOS:";
         // 
@@ -400,7 +400,7 @@ partial class Form_Cliente_Guardar
         Listado_Grupos.BackColor = Color.White;
         Listado_Grupos.CheckOnClick = true;
         Listado_Grupos.IntegralHeight = false;
-        Listado_Grupos.Location = new Point(490, 195);
+        Listado_Grupos.Location = new Point(505, 195);
         Listado_Grupos.Name = "Listado_Grupos";
         Listado_Grupos.Size = new Size(250, 110);
         Listado_Grupos.TabIndex = 18;
@@ -409,7 +409,7 @@ partial class Form_Cliente_Guardar
         // 
         label19.AutoSize = true;
         label19.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
-        label19.Location = new Point(390, 318);
+        label19.Location = new Point(400, 318);
         label19.Name = "label19";
         label19.Text = "INFO:";
         // 
@@ -420,7 +420,7 @@ partial class Form_Cliente_Guardar
         Txt_Info.ForeColor = Color.Black;
         Txt_Info.Multiline = true;
         Txt_Info.ScrollBars = ScrollBars.Vertical;
-        Txt_Info.Location = new Point(490, 315);
+        Txt_Info.Location = new Point(505, 315);
         Txt_Info.Name = "Txt_Info";
         Txt_Info.Size = new Size(250, 82);
         Txt_Info.TabIndex = 19;
@@ -432,7 +432,7 @@ partial class Form_Cliente_Guardar
         Btn_Guardar.FlatStyle = FlatStyle.Flat;
         Btn_Guardar.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
         Btn_Guardar.ForeColor = Color.White;
-        Btn_Guardar.Location = new Point(254, 420);
+        Btn_Guardar.Location = new Point(259, 420);
         Btn_Guardar.Name = "Btn_Guardar";
         Btn_Guardar.Size = new Size(120, 32);
         Btn_Guardar.TabIndex = 20;
@@ -448,7 +448,7 @@ partial class Form_Cliente_Guardar
         Btn_Cancelar.FlatStyle = FlatStyle.Flat;
         Btn_Cancelar.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
         Btn_Cancelar.ForeColor = Color.White;
-        Btn_Cancelar.Location = new Point(380, 420);
+        Btn_Cancelar.Location = new Point(391, 420);
         Btn_Cancelar.Name = "Btn_Cancelar";
         Btn_Cancelar.Size = new Size(120, 32);
         Btn_Cancelar.TabIndex = 21;
@@ -461,7 +461,7 @@ partial class Form_Cliente_Guardar
         AutoScaleMode = AutoScaleMode.None;
         BackColor = Color.WhiteSmoke;
         CancelButton = Btn_Cancelar;
-        ClientSize = new Size(760, 470);
+        ClientSize = new Size(770, 470);
         Controls.Add(Chk_Habilitado);
         Controls.Add(label1);
         Controls.Add(Txt_Fecha_Alta);

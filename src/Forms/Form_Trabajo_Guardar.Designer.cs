@@ -48,11 +48,11 @@ partial class Form_Trabajo_Guardar
         Txt_Cliente.BorderStyle = BorderStyle.FixedSingle;
         Txt_Cliente.Font = new Font("Microsoft Sans Serif", 13F, FontStyle.Bold, GraphicsUnit.Pixel, 0);
         Txt_Cliente.ForeColor = Color.Lime;
-        Txt_Cliente.Location = new Point(130, 21);
+        Txt_Cliente.Location = new Point(145, 21);
         Txt_Cliente.MaxLength = 1024;
         Txt_Cliente.Name = "Txt_Cliente";
         Txt_Cliente.ReadOnly = true;
-        Txt_Cliente.Size = new Size(340, 22);
+        Txt_Cliente.Size = new Size(330, 22);
         Txt_Cliente.TabIndex = 0;
         Txt_Cliente.TabStop = false;
         // 
@@ -63,7 +63,7 @@ partial class Form_Trabajo_Guardar
         Btn_Sel_Cliente.FlatStyle = FlatStyle.Flat;
         Btn_Sel_Cliente.Font = new Font("Microsoft Sans Serif", 11F, FontStyle.Regular, GraphicsUnit.Pixel, 0);
         Btn_Sel_Cliente.ForeColor = Color.White;
-        Btn_Sel_Cliente.Location = new Point(476, 21);
+        Btn_Sel_Cliente.Location = new Point(481, 21);
         Btn_Sel_Cliente.Name = "Btn_Sel_Cliente";
         Btn_Sel_Cliente.Size = new Size(140, 22);
         Btn_Sel_Cliente.TabIndex = 1;
@@ -85,7 +85,7 @@ partial class Form_Trabajo_Guardar
         // 
         Txt_Fecha_Hora.CustomFormat = "dd/MM/yyyy HH:mm";
         Txt_Fecha_Hora.Format = DateTimePickerFormat.Custom;
-        Txt_Fecha_Hora.Location = new Point(130, 54);
+        Txt_Fecha_Hora.Location = new Point(145, 54);
         Txt_Fecha_Hora.Name = "Txt_Fecha_Hora";
         Txt_Fecha_Hora.Size = new Size(160, 22);
         Txt_Fecha_Hora.TabIndex = 2;
@@ -103,7 +103,7 @@ partial class Form_Trabajo_Guardar
         // Cmb_Estado
         // 
         Cmb_Estado.DropDownStyle = ComboBoxStyle.DropDownList;
-        Cmb_Estado.Location = new Point(130, 88);
+        Cmb_Estado.Location = new Point(145, 88);
         Cmb_Estado.Name = "Cmb_Estado";
         Cmb_Estado.Size = new Size(160, 24);
         Cmb_Estado.TabIndex = 3;
@@ -123,7 +123,7 @@ partial class Form_Trabajo_Guardar
         Txt_Valor.BackColor = Color.White;
         Txt_Valor.BorderStyle = BorderStyle.FixedSingle;
         Txt_Valor.ForeColor = Color.Black;
-        Txt_Valor.Location = new Point(130, 122);
+        Txt_Valor.Location = new Point(145, 122);
         Txt_Valor.MaxLength = 32;
         Txt_Valor.Name = "Txt_Valor";
         Txt_Valor.Size = new Size(160, 22);
@@ -145,12 +145,12 @@ partial class Form_Trabajo_Guardar
         Txt_Detalle.BackColor = Color.White;
         Txt_Detalle.BorderStyle = BorderStyle.FixedSingle;
         Txt_Detalle.ForeColor = Color.Black;
-        Txt_Detalle.Location = new Point(130, 156);
+        Txt_Detalle.Location = new Point(145, 156);
         Txt_Detalle.MaxLength = 4096;
         Txt_Detalle.Multiline = true;
         Txt_Detalle.Name = "Txt_Detalle";
         Txt_Detalle.ScrollBars = ScrollBars.Vertical;
-        Txt_Detalle.Size = new Size(486, 160);
+        Txt_Detalle.Size = new Size(476, 160);
         Txt_Detalle.TabIndex = 5;
         // 
         // Btn_Guardar

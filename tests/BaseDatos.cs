@@ -24,4 +24,12 @@ internal static class BaseDatos
         GruposRepository.Cargar();
         return carpeta;
     }
+
+    /// <summary>
+    /// Points CConfig at a settings file of its own in the temporary folder, not yet written.
+    /// </summary>
+    public static string Configuracion_Nueva()
+    {
+        return CConfig.RUTA_CONFIG = Path.Combine(Path.GetTempPath(), "mis_clientes_" + Guid.NewGuid().ToString("N") + ".conf");
+    }
 }

@@ -3,11 +3,6 @@ namespace MisClientes.App.Tests;
 [Collection("BaseDatos")]
 public class ConfigTests
 {
-    private static string Archivo()
-    {
-        return CConfig.RUTA_CONFIG = Path.Combine(Path.GetTempPath(), "mis_clientes_" + Guid.NewGuid().ToString("N") + ".conf");
-    }
-
     private static string Columnas()
     {
         return string.Concat(MainForm.Columnas_Listado_Clientes.Select(columna => columna.Visible ? '1' : '0'));
@@ -16,7 +11,7 @@ public class ConfigTests
     [Fact]
     public void Cargar_escribe_el_archivo_la_primera_vez_y_devuelve_lo_guardado()
     {
-        var archivo = Archivo();
+        var archivo = BaseDatos.Configuracion_Nueva();
         var columnas = Columnas();
 
         CConfig.Cargar();
@@ -47,7 +42,7 @@ public class ConfigTests
     [Fact]
     public void Un_col_clientes_de_otro_largo_se_ignora()
     {
-        File.WriteAllText(Archivo(), "db_local=0\r\ncol_clientes=" + new string('0', MainForm.Columnas_Listado_Clientes.Length + 1));
+        File.WriteAllText(BaseDatos.Configuracion_Nueva(), "db_local=0\r\ncol_clientes=" + new string('0', MainForm.Columnas_Listado_Clientes.Length + 1));
         var columnas = Columnas();
 
         CConfig.Cargar();

@@ -53,7 +53,7 @@ public class VentanasTests
     [Fact]
     public void Almacenamiento_en_otra_carpeta_guarda_la_configuracion_y_abre_la_base_alli()
     {
-        CConfig.RUTA_CONFIG = Path.Combine(Path.GetTempPath(), "mis_clientes_" + Guid.NewGuid().ToString("N") + ".conf");
+        BaseDatos.Configuracion_Nueva();
         var carpeta = Path.Combine(Path.GetTempPath(), "mis_clientes_red_" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(carpeta);
 
@@ -73,7 +73,7 @@ public class VentanasTests
     [Fact]
     public void Columnas_elegidas_quedan_visibles_y_guardadas()
     {
-        CConfig.RUTA_CONFIG = Path.Combine(Path.GetTempPath(), "mis_clientes_" + Guid.NewGuid().ToString("N") + ".conf");
+        BaseDatos.Configuracion_Nueva();
         var columna = MainForm.Columnas_Listado_Clientes[1];
         var visible = columna.Visible;
 

@@ -179,7 +179,7 @@ public partial class MainForm : Form
         {
             if (MessageBox.Show("Eliminar el grupo seleccionado ?", "ADVERTENCIA", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                GruposRepository.Eliminar(grupo.Indice);
+                if (!GruposRepository.Eliminar(grupo.Indice)) VariosHelper.ERROR("No se pudo eliminar el grupo");
             }
         }
     }
@@ -210,7 +210,7 @@ public partial class MainForm : Form
         {
             if (MessageBox.Show("Eliminar el cliente seleccionado ?", "ADVERTENCIA", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                ClientesRepository.Eliminar(cliente.Indice);
+                if (!ClientesRepository.Eliminar(cliente.Indice)) VariosHelper.ERROR("No se pudo eliminar el cliente");
             }
         }
     }

@@ -103,7 +103,10 @@ namespace MisClientes.App
             {
                 File.WriteAllText(RUTA_CONFIG, str.ToString(), Encoding.UTF8);
             }
-            catch {}
+            catch
+            {
+                Helpers.VariosHelper.ERROR("No se pudo guardar la configuración en " + RUTA_CONFIG);
+            }
         }
     }
     public static class CVersion
@@ -133,12 +136,22 @@ namespace MisClientes.App
             ,AutoReset = false
         };
 
+        /// <summary>
+        /// Cleared by Detener_Monitoreo under a lock on Timer_Version, so a poll still running then
+        /// does not start the timer again.
+        /// </summary>
+        private static bool MONITOREO = false;
+
         static CVersion()
         {
             Timer_Version.Elapsed += Timer_Version_Elapsed;
         }
 
-        public static void Incrementar(DB.SqliteConnection conn, TIPO tipo)
+        /// <summary>
+        /// A caller that writes inside a transaction passes it, so the counter is raised or rolled
+        /// back together with its change.
+        /// </summary>
+        public static void Incrementar(DB.SqliteConnection conn, TIPO tipo, DB.SqliteTransaction? transaccion = null)
         {
             // Bump the local counter too, so the next poll does not reload this user's own change.
             // The local counter rises even if the UPDATE fails, which makes the next poll see the
@@ -150,7 +163,7 @@ namespace MisClientes.App
             str.Append(COLUMNAS[(int)tipo]);
             str.Append("`+1 WHERE `idx`=1");
 
-            using (DB.SqliteCommand command = new DB.SqliteCommand(str.ToString(), conn))
+            using (DB.SqliteCommand command = new DB.SqliteCommand(str.ToString(), conn, transaccion))
             {
                 try
                 {
@@ -167,11 +180,16 @@ namespace MisClientes.App
             // Take the current stored counters as the baseline, so starting the monitor does not
             // report every table as changed.
             VERSIONES_TMP.CopyTo(VERSIONES, 0);
+            MONITOREO = true;
             Timer_Version.Enabled = true;
         }
         public static void Detener_Monitoreo()
         {
-            Timer_Version.Enabled = false;
+            lock (Timer_Version)
+            {
+                MONITOREO = false;
+                Timer_Version.Enabled = false;
+            }
         }
         private static void Obtener_Versiones()
         {
@@ -244,7 +262,10 @@ namespace MisClientes.App
             }
 
             //reinicia el time para volver a revisar si hay cambios pasados 5 segundos más
-            Timer_Version?.Start();
+            lock (Timer_Version)
+            {
+                if (MONITOREO) Timer_Version?.Start();
+            }
         }
     }
 }

@@ -1,3 +1,5 @@
+using Microsoft.Data.Sqlite;
+
 namespace MisClientes.App.Tests;
 
 /// <summary>
@@ -23,6 +25,17 @@ internal static class BaseDatos
         Assert.True(DbContext.Iniciar());
         GruposRepository.Cargar();
         return carpeta;
+    }
+
+    /// <summary>
+    /// Makes that write fail from now on, as a refused constraint would, e.g. "UPDATE ON `grupos`".
+    /// </summary>
+    public static void Falla(string escritura)
+    {
+        using var conn = new SqliteConnection(DbContext.STR_CONEXION);
+        conn.Open();
+        using var cmd = new SqliteCommand("CREATE TRIGGER `falla` BEFORE " + escritura + " BEGIN SELECT RAISE(ABORT, 'falla'); END", conn);
+        cmd.ExecuteNonQuery();
     }
 
     /// <summary>

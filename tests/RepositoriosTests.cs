@@ -24,6 +24,11 @@ public class RepositoriosTests
         Assert.Equal(new[] { "Familia", "Vecinos" }, GruposRepository.Grupos.Select(grupo => grupo.Nombre));
         Assert.False(GruposRepository.Existe("amigos"));
 
+        // A rename the database refuses is reported.
+        BaseDatos.Falla("UPDATE ON `grupos`");
+        Assert.False(GruposRepository.Guardar(new Grupo() { Indice = amigos, Nombre = "Otros" }));
+        Assert.Equal(new[] { "Familia", "Vecinos" }, GruposRepository.Grupos.Select(grupo => grupo.Nombre));
+
         GruposRepository.Eliminar(amigos);
         Assert.Null(GruposRepository.Cargar_Grupo(amigos));
         Assert.Empty(ClientesRepository.Cargar_Cliente(cliente)!.Grupos);
@@ -87,6 +92,16 @@ public class RepositoriosTests
         ClientesRepository.Guardar(cliente);
         Assert.Equal(new[] { g2 }, ClientesRepository.Cargar_Cliente(indice)!.Grupos);
 
+        // A save that fails at its group links is undone whole and returns 0; a new client keeps 0.
+        BaseDatos.Falla("INSERT ON `clientes_grupos`");
+        cliente.Nombre = "Inés";
+        var nuevo = new Cliente() { Apellido = "Pérez", Habilitado = true, Grupos = new[] { g1 } };
+        Assert.Equal((0, 0), (ClientesRepository.Guardar(cliente), ClientesRepository.Guardar(nuevo)));
+        Assert.Equal(0, nuevo.Indice);
+        var guardado = ClientesRepository.Cargar_Cliente(indice)!;
+        Assert.Equal(("Ana", g2), (guardado.Nombre, guardado.Grupos.Single()));
+        Assert.Single(ClientesRepository.Cargar(0, true, ""));
+
         ClientesRepository.Eliminar(indice);
         Assert.Null(ClientesRepository.Cargar_Cliente(indice));
         Assert.Empty(ClientesRepository.Cargar(g2, true, ""));
@@ -120,6 +135,10 @@ public class RepositoriosTests
         TrabajosRepository.Eliminar(trabajo.Indice);
         Assert.Null(TrabajosRepository.Cargar_Trabajo(trabajo.Indice));
         Assert.Equal(2, TrabajosRepository.Cargar(0, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31)).Length);
+
+        // A save the database refuses is reported.
+        BaseDatos.Falla("INSERT ON `trabajos`");
+        Assert.False(TrabajosRepository.Guardar(new Trabajo() { Indice_Cliente = ana, Fecha_Hora = new DateTime(2024, 5, 1), Detalle = "perdido" }));
     }
 
     [Fact]

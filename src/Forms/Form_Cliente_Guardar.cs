@@ -80,7 +80,12 @@ public partial class Form_Cliente_Guardar : Form
         Cliente.Info = Txt_Info.Text;
         Cliente.Grupos = Listado_Grupos.CheckedItems.Cast<Grupo>().Select(grupo => grupo.Indice).ToArray();
 
-        ClientesRepository.Guardar(Cliente);
+        if (ClientesRepository.Guardar(Cliente) == 0)
+        {
+            VariosHelper.ERROR("No se pudo guardar el cliente");
+            return;
+        }
+
         Close();
     }
 

@@ -40,8 +40,9 @@ public partial class Form_Grupo_Guardar : Form
         else
         {
             Grupo.Nombre = nombre;
-            GruposRepository.Guardar(Grupo);
-            Close();
+
+            if (GruposRepository.Guardar(Grupo)) Close();
+            else VariosHelper.ERROR("No se pudo guardar el grupo");
         }
     }
 

@@ -82,7 +82,13 @@ public partial class Form_Trabajo_Guardar : Form
             Trabajo.Indice_Estado = (Cmb_Estado.SelectedItem as TrabajoEstado)?.Indice ?? 0;
             Trabajo.Valor = valor;
             Trabajo.Detalle = Txt_Detalle.Text;
-            TrabajosRepository.Guardar(Trabajo);
+
+            if (!TrabajosRepository.Guardar(Trabajo))
+            {
+                VariosHelper.ERROR("No se pudo guardar el trabajo");
+                return;
+            }
+
             RECARGAR = true;
             Close();
         }

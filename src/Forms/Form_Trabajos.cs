@@ -177,7 +177,7 @@ namespace MisClientes.App.Forms
 
 				if ( MessageBox.Show ( "Eliminar el trabajo seleccionado ?" , "ADVERTENCIA" , MessageBoxButtons.YesNo , MessageBoxIcon.Warning ) == DialogResult.Yes )
 				{
-					TrabajosRepository.Eliminar ( indice );
+					if ( !TrabajosRepository.Eliminar ( indice ) ) VariosHelper.ERROR ( "No se pudo eliminar el trabajo" );
 					Rellenar_Listado_Trabajos ();
 				}
 			}

@@ -319,15 +319,20 @@ namespace MisClientes.App.Repositories
 
         /// <summary>
         /// Index 0 inserts a new client and stores the new rowid back into the passed object; any
-        /// other index updates that row. Returns the index, which stays 0 if the insert failed.
+        /// other index updates that row. Returns the index, or 0 if saving failed; then the
+        /// transaction leaves the client and its groups as they were, and a new client keeps index 0.
         /// </summary>
         public static int Guardar(Cliente cliente)
         {
+            var indice = cliente.Indice;
+            var guardado = false;
+
             using (var dbcon = new SqliteConnection(DbContext.STR_CONEXION))
             {
                 try
                 {
                     dbcon.Open();
+                    using var transaccion = dbcon.BeginTransaction();
 
                     // The full name is built as "Apellido, Nombre", e.g. "Gómez" and "Ana" give
                     // "Gómez, Ana"; with only one part present no comma is added.
@@ -381,7 +386,7 @@ namespace MisClientes.App.Repositories
                     "`web`   = @web, " +
                     "`info`  = @info " +
                     "WHERE " +
-                    "`rowid` = @rowid", dbcon))
+                    "`rowid` = @rowid", dbcon, transaccion))
                     {
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@hab", Value = cliente.Habilitado });
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@falta", Value = cliente.Fecha_Alta });
@@ -426,7 +431,7 @@ namespace MisClientes.App.Repositories
 
                     // Borra los grupos del cliente en la tabla clientes_grupos
                     //---------------------------------------------------------------------
-                    using (var dbcmd = new SqliteCommand("DELETE FROM `clientes_grupos` WHERE `cli`=@cli", dbcon))
+                    using (var dbcmd = new SqliteCommand("DELETE FROM `clientes_grupos` WHERE `cli`=@cli", dbcon, transaccion))
                     {
                         // Must run after the insert above, since a new client only has its index
                         // from that point. All old links are dropped and then rewritten from
@@ -458,7 +463,7 @@ namespace MisClientes.App.Repositories
                             sb.Append(')');
                         }
 
-						using (var dbcmd=new SqliteCommand(sb.ToString(), dbcon))
+						using (var dbcmd=new SqliteCommand(sb.ToString(), dbcon, transaccion))
 						{
                             dbcmd.ExecuteNonQuery();
 						}
@@ -467,26 +472,32 @@ namespace MisClientes.App.Repositories
 
                     // The version counter for clients is raised only when every step above
                     // succeeded; an exception skips it.
-                    CVersion.Incrementar(dbcon, CVersion.TIPO.Clientes);
+                    CVersion.Incrementar(dbcon, CVersion.TIPO.Clientes, transaccion);
+                    transaccion.Commit();
+                    guardado = true;
 
                     dbcon.Close();
                 }
                 catch (Exception E) {}
             }
 
-            // The main form is refreshed even when saving failed, because exceptions are swallowed
-            // above.
+            // The main form is refreshed even when saving failed.
             Recargar();
 
-            return cliente.Indice;
+            if (guardado) return cliente.Indice;
+
+            cliente.Indice = indice;
+            return 0;
         }
 
         /// <summary>
         /// Removes the client row and then its group links, with no transaction, so a failure
-        /// between them can leave links behind.
+        /// between them can leave links behind. Returns false when the delete failed.
         /// </summary>
-        public static void Eliminar(int indice_cliente)
+        public static bool Eliminar(int indice_cliente)
         {
+            var eliminado = false;
+
             using (var dbcon = new SqliteConnection(DbContext.STR_CONEXION))
             {
                 try
@@ -504,6 +515,7 @@ namespace MisClientes.App.Repositories
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@cli", Value = indice_cliente });
                         dbcmd.ExecuteNonQuery();
                     }
+                    eliminado = true;
 
                     CVersion.Incrementar(dbcon, CVersion.TIPO.Clientes);
 
@@ -513,6 +525,8 @@ namespace MisClientes.App.Repositories
             }
 
             Recargar();
+
+            return eliminado;
         }
 
         private static void Recargar()

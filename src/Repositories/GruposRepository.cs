@@ -109,10 +109,12 @@ namespace MisClientes.App.Repositories
 
 		/// <summary>
 		/// Index 0 inserts a new group, otherwise renames the existing one. The cache is reloaded
-		/// afterwards whether or not the save worked.
+		/// afterwards whether or not the save worked. Returns false when the group was not stored.
 		/// </summary>
-		public static void Guardar(Grupo grupo)
+		public static bool Guardar(Grupo grupo)
 		{
+			var guardado = false;
+
 			using (var dbcon = new SqliteConnection(DbContext.STR_CONEXION))
 			{
 				try
@@ -138,6 +140,7 @@ namespace MisClientes.App.Repositories
 
 							dbcmd.ExecuteNonQuery();
 						}
+						guardado = true;
 
 						// The version is raised only if the write did not throw.
 						CVersion.Incrementar(dbcon, CVersion.TIPO.Grupos);
@@ -150,13 +153,18 @@ namespace MisClientes.App.Repositories
 			}
 
 			Cargar();
+
+			return guardado;
         }
 
 		/// <summary>
-		/// Deletes the group and every client link to it, then reloads the cache.
+		/// Deletes the group and every client link to it, then reloads the cache. Returns false when
+		/// the delete failed.
 		/// </summary>
-		public static void Eliminar(int indice_grupo)
+		public static bool Eliminar(int indice_grupo)
 		{
+            var eliminado = false;
+
             using (var dbcon = new SqliteConnection(DbContext.STR_CONEXION))
             {
                 try
@@ -174,6 +182,7 @@ namespace MisClientes.App.Repositories
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@grp", Value = indice_grupo });
                         dbcmd.ExecuteNonQuery();
                     }
+                    eliminado = true;
 
                     CVersion.Incrementar(dbcon, CVersion.TIPO.Grupos);
 
@@ -183,6 +192,8 @@ namespace MisClientes.App.Repositories
             }
 
             Cargar();
+
+            return eliminado;
         }
 
 		/// <summary>

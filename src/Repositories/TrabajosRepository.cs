@@ -225,10 +225,12 @@ namespace MisClientes.App.Repositories
 
         /// <summary>
         /// Indice 0 means a new job and triggers an INSERT. Any other value updates that rowid. The
-        /// new rowid is not written back to the object.
+        /// new rowid is not written back to the object. Returns false when the job was not stored.
         /// </summary>
-        public static void Guardar(Trabajo trabajo)
+        public static bool Guardar(Trabajo trabajo)
         {
+            bool guardado = false;
+
             using SqliteConnection cn = new SqliteConnection(DbContext.STR_CONEXION);
 
             try
@@ -282,6 +284,7 @@ namespace MisClientes.App.Repositories
                     }
 
                     _ = cmd.ExecuteNonQuery();
+                    guardado = true;
 
                     // The version is bumped only after the statement ran without throwing.
                     CVersion.Incrementar(cn, CVersion.TIPO.Trabajos);
@@ -298,14 +301,18 @@ namespace MisClientes.App.Repositories
 
             // The main form reloads even when saving failed.
             MainForm.Recargar_Trabajos();
+
+            return guardado;
         }
 
         /// <summary>
         /// Deleting a rowid that does not exist changes no rows, but it still bumps the version and
-        /// reloads the main form.
+        /// reloads the main form. Returns false when the delete failed.
         /// </summary>
-        public static void Eliminar(Int32 indice_trabajo)
+        public static bool Eliminar(Int32 indice_trabajo)
         {
+            bool eliminado = false;
+
             using SqliteConnection cn = new SqliteConnection(DbContext.STR_CONEXION);
 
             try
@@ -323,6 +330,7 @@ namespace MisClientes.App.Repositories
                 });
 
                 _ = cmd.ExecuteNonQuery();
+                eliminado = true;
 
                 CVersion.Incrementar(cn, CVersion.TIPO.Trabajos);
 
@@ -333,6 +341,8 @@ namespace MisClientes.App.Repositories
             }
             
             MainForm.Recargar_Trabajos();
+
+            return eliminado;
         }
         #endregion
         //-------------------------------------------------

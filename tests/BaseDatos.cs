@@ -28,13 +28,14 @@ internal static class BaseDatos
     }
 
     /// <summary>
-    /// Makes that write fail from now on, as a refused constraint would, e.g. "UPDATE ON `grupos`".
+    /// Makes that write fail from now on, as a refused constraint would, e.g. "UPDATE ON `grupos`";
+    /// the write an earlier call made fail works again.
     /// </summary>
     public static void Falla(string escritura)
     {
         using var conn = new SqliteConnection(DbContext.STR_CONEXION);
         conn.Open();
-        using var cmd = new SqliteCommand("CREATE TRIGGER `falla` BEFORE " + escritura + " BEGIN SELECT RAISE(ABORT, 'falla'); END", conn);
+        using var cmd = new SqliteCommand("DROP TRIGGER IF EXISTS `falla`; CREATE TRIGGER `falla` BEFORE " + escritura + " BEGIN SELECT RAISE(ABORT, 'falla'); END", conn);
         cmd.ExecuteNonQuery();
     }
 

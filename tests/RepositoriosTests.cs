@@ -24,6 +24,11 @@ public class RepositoriosTests
         Assert.Equal(new[] { "Familia", "Vecinos" }, GruposRepository.Grupos.Select(grupo => grupo.Nombre));
         Assert.False(GruposRepository.Existe("amigos"));
 
+        // A delete that fails at the client links is reported and leaves the group.
+        BaseDatos.Falla("DELETE ON `clientes_grupos`");
+        Assert.False(GruposRepository.Eliminar(amigos));
+        Assert.NotNull(GruposRepository.Cargar_Grupo(amigos));
+
         // A rename the database refuses is reported.
         BaseDatos.Falla("UPDATE ON `grupos`");
         Assert.False(GruposRepository.Guardar(new Grupo() { Indice = amigos, Nombre = "Otros" }));
@@ -91,6 +96,11 @@ public class RepositoriosTests
         cliente.Grupos = new[] { g2 };
         ClientesRepository.Guardar(cliente);
         Assert.Equal(new[] { g2 }, ClientesRepository.Cargar_Cliente(indice)!.Grupos);
+
+        // A delete that fails at its group links is reported and leaves the client whole.
+        BaseDatos.Falla("DELETE ON `clientes_grupos`");
+        Assert.False(ClientesRepository.Eliminar(indice));
+        Assert.Equal(g2, ClientesRepository.Cargar_Cliente(indice)!.Grupos.Single());
 
         // A save that fails at its group links is undone whole and returns 0; a new client keeps 0.
         BaseDatos.Falla("INSERT ON `clientes_grupos`");

@@ -491,8 +491,8 @@ namespace MisClientes.App.Repositories
         }
 
         /// <summary>
-        /// Removes the client row and then its group links, with no transaction, so a failure
-        /// between them can leave links behind. Returns false when the delete failed.
+        /// Removes the client row and then its group links, in one transaction, so a failure
+        /// between them leaves both. Returns false when the delete failed.
         /// </summary>
         public static bool Eliminar(int indice_cliente)
         {
@@ -503,21 +503,23 @@ namespace MisClientes.App.Repositories
                 try
                 {
                     dbcon.Open();
+                    using var transaccion = dbcon.BeginTransaction();
 
-                    using (var dbcmd=new SqliteCommand("DELETE FROM `clientes` WHERE `rowid`=@rowid",dbcon))
+                    using (var dbcmd=new SqliteCommand("DELETE FROM `clientes` WHERE `rowid`=@rowid",dbcon,transaccion))
                     {
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@rowid", Value = indice_cliente });
                         dbcmd.ExecuteNonQuery();
                     }
 
-                    using (var dbcmd = new SqliteCommand("DELETE FROM `clientes_grupos` WHERE `cli`=@cli", dbcon))
+                    using (var dbcmd = new SqliteCommand("DELETE FROM `clientes_grupos` WHERE `cli`=@cli", dbcon, transaccion))
                     {
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@cli", Value = indice_cliente });
                         dbcmd.ExecuteNonQuery();
                     }
-                    eliminado = true;
 
-                    CVersion.Incrementar(dbcon, CVersion.TIPO.Clientes);
+                    CVersion.Incrementar(dbcon, CVersion.TIPO.Clientes, transaccion);
+                    transaccion.Commit();
+                    eliminado = true;
 
                     dbcon.Close();
                 }

@@ -158,8 +158,8 @@ namespace MisClientes.App.Repositories
         }
 
 		/// <summary>
-		/// Deletes the group and every client link to it, then reloads the cache. Returns false when
-		/// the delete failed.
+		/// Deletes the group and every client link to it in one transaction, then reloads the cache.
+		/// Returns false when the delete failed; then both stay.
 		/// </summary>
 		public static bool Eliminar(int indice_grupo)
 		{
@@ -170,21 +170,23 @@ namespace MisClientes.App.Repositories
                 try
                 {
                     dbcon.Open();
+                    using var transaccion = dbcon.BeginTransaction();
 
-                    using (var dbcmd = new SqliteCommand("DELETE FROM `grupos` WHERE `rowid`=@rowid", dbcon))
+                    using (var dbcmd = new SqliteCommand("DELETE FROM `grupos` WHERE `rowid`=@rowid", dbcon, transaccion))
                     {
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@rowid", Value = indice_grupo });
                         dbcmd.ExecuteNonQuery();
                     }
 
-                    using (var dbcmd = new SqliteCommand("DELETE FROM `clientes_grupos` WHERE `grp`=@grp", dbcon))
+                    using (var dbcmd = new SqliteCommand("DELETE FROM `clientes_grupos` WHERE `grp`=@grp", dbcon, transaccion))
                     {
                         dbcmd.Parameters.Add(new SqliteParameter() { ParameterName = "@grp", Value = indice_grupo });
                         dbcmd.ExecuteNonQuery();
                     }
-                    eliminado = true;
 
-                    CVersion.Incrementar(dbcon, CVersion.TIPO.Grupos);
+                    CVersion.Incrementar(dbcon, CVersion.TIPO.Grupos, transaccion);
+                    transaccion.Commit();
+                    eliminado = true;
 
                     dbcon.Close();
                 }

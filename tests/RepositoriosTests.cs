@@ -49,8 +49,8 @@ public class RepositoriosTests
 
         Assert.NotEqual(0, indice);
         Assert.NotEqual(indice, solo_nombre);
-        Assert.Equal("Gómez, Ana", ClientesRepository.Nombe_Completo_segun_Indice(indice));
-        Assert.Equal("Luis", ClientesRepository.Nombe_Completo_segun_Indice(solo_nombre));
+        Assert.Equal("Gómez, Ana", ClientesRepository.Nombre_Completo_segun_Indice(indice));
+        Assert.Equal("Luis", ClientesRepository.Nombre_Completo_segun_Indice(solo_nombre));
     }
 
     [Fact]

@@ -27,7 +27,7 @@ public partial class Form_Trabajo_Guardar : Form
     {
         Indice_Cliente = indice_cliente,
         Fecha_Hora = DateTime.Now,
-        _Cliente_Nombre_Completo = ClientesRepository.Nombe_Completo_segun_Indice(indice_cliente),
+        _Cliente_Nombre_Completo = ClientesRepository.Nombre_Completo_segun_Indice(indice_cliente),
     })
     {
     }

@@ -34,7 +34,7 @@ namespace MisClientes.App.Forms
 			Txt_Fecha_Desde.Text = "01/01/1900";
 			// Index 0 stands for all customers here and in Btn_Todos_Click; any other value names
 			// one customer.
-			Txt_Cliente.Text = Indice_Cliente == 0 ? ClientesRepository.TODOS_LOS_CLIENTES.Nombre_Completo : ClientesRepository.Nombe_Completo_segun_Indice ( Indice_Cliente );
+			Txt_Cliente.Text = Indice_Cliente == 0 ? ClientesRepository.TODOS_LOS_CLIENTES.Nombre_Completo : ClientesRepository.Nombre_Completo_segun_Indice ( Indice_Cliente );
 		}
 
 		//################################################################################################

@@ -275,7 +275,7 @@ namespace MisClientes.App.Repositories
         /// <summary>
         /// Returns an empty string when the client is missing or the read fails.
         /// </summary>
-        public static string Nombe_Completo_segun_Indice(int indice_cliente)
+        public static string Nombre_Completo_segun_Indice(int indice_cliente)
         {
             string ret = string.Empty;
 

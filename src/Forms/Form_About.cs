@@ -13,7 +13,7 @@ namespace MisClientes.App.Forms
             InitializeComponent();
 
             // Replaces the designer title "Acerca de...", so the title bar shows the full version.
-            this.Text = "Mis Clientes 4.20";
+            this.Text = "Mis Clientes " + Program.VERSION;
         }
         #endregion
         //-------------------------------------------------

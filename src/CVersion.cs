@@ -160,7 +160,7 @@ namespace MisClientes.App
             //reinicia el time para volver a revisar si hay cambios pasados 5 segundos más
             lock (Timer_Version)
             {
-                if (MONITOREO) Timer_Version?.Start();
+                if (MONITOREO) Timer_Version.Start();
             }
         }
     }

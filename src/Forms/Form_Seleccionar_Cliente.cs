@@ -55,7 +55,7 @@ public partial class Form_Seleccionar_Cliente : Form
         Clientes = ClientesRepository.Cargar(0, Chk_Habilitados.Checked, Buscar);
         // recorre la lista de clientes
         ListViewItem item;
-        foreach (var Cliente in Clientes!)
+        foreach (var Cliente in Clientes)
         {
             // crear elemento
             item = new ListViewItem(Cliente.Nombre_Completo) { Tag = Cliente };

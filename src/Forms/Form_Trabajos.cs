@@ -254,9 +254,9 @@ namespace MisClientes.App.Forms
 						fila++;
 					}
 
-					for ( fila = 0 ; fila < 5 ; fila++ )
+					for ( var columna = 0 ; columna < 5 ; columna++ )
 					{
-						sheet.AutoSizeColumn ( fila );
+						sheet.AutoSizeColumn ( columna );
 					}
 
 					// The title row is created after the columns are auto-sized, so its large font

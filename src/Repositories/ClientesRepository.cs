@@ -237,9 +237,7 @@ namespace MisClientes.App.Repositories
                     // connection.
                     if (ret != null)
                     {
-                        List<int> grupos;
-
-                        grupos = new List<int>();
+                        var grupos = new List<int>();
 
                         using (var sCmd2 = new SqliteCommand("SELECT `grp` FROM `clientes_grupos` WHERE `cli`=" + ret.Indice.ToString(), dbcon))
                         {

@@ -25,8 +25,6 @@ namespace MisClientes.App.Repositories
 
             StringBuilder sql = new StringBuilder();
 
-            ClientesCacheRepository clientes = null;
-
             using SqliteConnection cn = new SqliteConnection(DbContext.STR_CONEXION);
 
             try
@@ -35,7 +33,7 @@ namespace MisClientes.App.Repositories
 
                 // Client names are resolved through this cache only after the read loop has
                 // registered every client index.
-                clientes = new ClientesCacheRepository();
+                var clientes = new ClientesCacheRepository();
 
                 sql.Append("SELECT `rowid`,`cli`,`fh`,`est`,`val`,`det` FROM `trabajos` WHERE");
 
@@ -143,9 +141,7 @@ namespace MisClientes.App.Repositories
             {
                 cn.Open();
 
-                StringBuilder sql = new StringBuilder("SELECT `rowid`,`cli`,`fh`,`est`,`val`,`det` FROM `trabajos` WHERE `rowid`=@rowid");
-
-                using SqliteCommand cmd = new SqliteCommand(sql.ToString(), cn);
+                using SqliteCommand cmd = new SqliteCommand("SELECT `rowid`,`cli`,`fh`,`est`,`val`,`det` FROM `trabajos` WHERE `rowid`=@rowid", cn);
 
                 cmd.Parameters.Add(new SqliteParameter()
                 {
@@ -183,11 +179,7 @@ namespace MisClientes.App.Repositories
                 // missing, the name stays empty.
                 if (trabajo != null)
                 {
-                    sql.Clear();
-
-                    sql.Append("SELECT `nomc` FROM `clientes` WHERE `rowid`=@rowid");
-
-                    using SqliteCommand cmd_cliente = new SqliteCommand(sql.ToString(), cn);
+                    using SqliteCommand cmd_cliente = new SqliteCommand("SELECT `nomc` FROM `clientes` WHERE `rowid`=@rowid", cn);
 
                     cmd_cliente.Parameters.Add(new SqliteParameter()
                     {
@@ -319,9 +311,7 @@ namespace MisClientes.App.Repositories
             {
                 cn.Open();
                 
-                String sql = "DELETE FROM `trabajos` WHERE `rowid`=@rowid";
-
-                using SqliteCommand cmd = new SqliteCommand(sql, cn);
+                using SqliteCommand cmd = new SqliteCommand("DELETE FROM `trabajos` WHERE `rowid`=@rowid", cn);
 
                 cmd.Parameters.Add(new SqliteParameter()
                 {

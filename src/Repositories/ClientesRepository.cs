@@ -67,7 +67,7 @@ namespace MisClientes.App.Repositories
                                 }
                             }
                         }
-                        catch (Exception E) { }
+                        catch (Exception) { }
                     }
                     //---------------------------------------------------------------------------------------------------
 
@@ -159,12 +159,12 @@ namespace MisClientes.App.Repositories
                                 }
                             }
                         }
-                        catch (Exception E) { }
+                        catch (Exception) { }
                     }
 
                     dbcon.Close();
                 }
-                catch (Exception E) { }
+                catch (Exception) { }
             }
 
             return arr.ToArray();
@@ -230,7 +230,7 @@ namespace MisClientes.App.Repositories
                                 }
                             }
                         }
-                        catch (Exception E) { }
+                        catch (Exception) { }
                     }
 
                     // Groups are only read once the client row was found, on the same open
@@ -256,7 +256,7 @@ namespace MisClientes.App.Repositories
                                     }
                                 }
                             }
-                            catch (Exception E) { }
+                            catch (Exception) { }
                         }
 
                         ret.Grupos = grupos.ToArray();
@@ -264,7 +264,7 @@ namespace MisClientes.App.Repositories
 
                     dbcon.Close();
                 }
-                catch (Exception E) { }
+                catch (Exception) { }
             }
 
             return ret;
@@ -305,11 +305,11 @@ namespace MisClientes.App.Repositories
                                     sRes.Close();
                                 }
                             }
-                        } catch(Exception E) { }
+                        } catch(Exception) { }
                     }
 
                     dbcon.Close();
-                } catch(Exception E) { }
+                } catch(Exception) { }
             }
 
             return ret;
@@ -476,7 +476,7 @@ namespace MisClientes.App.Repositories
 
                     dbcon.Close();
                 }
-                catch (Exception E) {}
+                catch (Exception) {}
             }
 
             // The main form is refreshed even when saving failed.
@@ -521,7 +521,7 @@ namespace MisClientes.App.Repositories
 
                     dbcon.Close();
                 }
-                catch (Exception E) { }
+                catch (Exception) { }
             }
 
             Recargar();

@@ -55,7 +55,7 @@ namespace MisClientes.App.Repositories
 
 					dbcon.Close();
 				}
-				catch (Exception E) { }
+				catch (Exception) { }
 			}
 
 			Grupos = arr.ToArray();
@@ -96,12 +96,12 @@ namespace MisClientes.App.Repositories
 								}
 							}
 						}
-						catch (Exception E) { }
+						catch (Exception) { }
 					}
 
 					dbcon.Close();
 				}
-				catch (Exception E) { }
+				catch (Exception) { }
 			}
 
 			return ret;
@@ -145,11 +145,11 @@ namespace MisClientes.App.Repositories
 						// The version is raised only if the write did not throw.
 						CVersion.Incrementar(dbcon, CVersion.TIPO.Grupos);
 					}
-					catch (Exception E) { }
+					catch (Exception) { }
 
 					dbcon.Close();
 				}
-				catch (Exception E) { }
+				catch (Exception) { }
 			}
 
 			Cargar();
@@ -190,7 +190,7 @@ namespace MisClientes.App.Repositories
 
                     dbcon.Close();
                 }
-                catch (Exception E) { }
+                catch (Exception) { }
             }
 
             Cargar();

@@ -52,7 +52,7 @@ namespace MisClientes.App
             }
             finally
             {
-                MutexApp?.Dispose();
+                MutexApp.Dispose();
             }
         }
     }
